@@ -34,20 +34,26 @@ namespace BririRex.Tests
             IsActive = true, IsLocked = false, CreatedAt = new DateTime(2026, 12, 13, 10, 30, 0)
         };
 
-        [Fact]
-        public void UserLayerInsertsUpdatesAndDeletes()
+        private static GeneralUserModel SaveNewUser()
         {
             var user = NewUser();
             var layer = new UserLayer();
             layer.Insert(user);
             layer.SaveChanges();
+            return user;
+        }
+
+        [Fact]
+        public void UserLayerInsertsUpdatesAndDeletes()
+        {
+            var user = SaveNewUser();
 
             var stored = new UserLayer().Get().Single(u => u.IdUser == user.IdUser);
             Assert.Equal(("12345", user.HashPassword, true, false, user.CreatedAt), (stored.Nik, stored.HashPassword, stored.IsActive, stored.IsLocked, stored.CreatedAt));
 
             stored.IsLocked = true;
             stored.UpdateAt = new DateTime(2026, 12, 14);
-            layer = new UserLayer();
+            var layer = new UserLayer();
             layer.Update(stored);
             layer.SaveChanges();
             var updated = new UserLayer().Get().Single(u => u.IdUser == user.IdUser);
@@ -125,12 +131,8 @@ namespace BririRex.Tests
         [Fact]
         public void UpdateOverwritesUnsetPropertiesWithNull()
         {
-            var user = NewUser();
+            var user = SaveNewUser();
             var layer = new UserLayer();
-            layer.Insert(user);
-            layer.SaveChanges();
-
-            layer = new UserLayer();
             layer.Update(new GeneralUserModel { IdUser = user.IdUser, Nik = "67890" });
             layer.SaveChanges();
 
@@ -144,12 +146,8 @@ namespace BririRex.Tests
         [Fact]
         public void RowsFromGetAreUntracked()
         {
-            var user = NewUser();
+            var user = SaveNewUser();
             var layer = new UserLayer();
-            layer.Insert(user);
-            layer.SaveChanges();
-
-            layer = new UserLayer();
             layer.Get().Single(u => u.IdUser == user.IdUser).Nik = "67890";
             layer.SaveChanges();
 
@@ -159,14 +157,10 @@ namespace BririRex.Tests
         [Fact]
         public void SaveChangesThrowsOnADuplicateKey()
         {
-            var user = NewUser();
-            var layer = new UserLayer();
-            layer.Insert(user);
-            layer.SaveChanges();
-
+            var user = SaveNewUser();
             var duplicate = NewUser();
             duplicate.IdUser = user.IdUser;
-            layer = new UserLayer();
+            var layer = new UserLayer();
             layer.Insert(duplicate);
             Assert.Throws<DbUpdateException>(() => layer.SaveChanges());
         }
