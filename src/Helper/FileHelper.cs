@@ -27,9 +27,6 @@ namespace BririRex.Helper
                     // The true flag only affects GetPreamble; GetBytes writes no byte-order mark.
                     Byte[] info = new UTF8Encoding(true).GetBytes(content);
                     fs.Write(info, 0, info.Length);
-                    // A single zero byte always follows the text.
-                    Byte[] terminator = new Byte[] { 0 };
-                    fs.Write(terminator, 0, terminator.Length);
                 }
 
                 return path;

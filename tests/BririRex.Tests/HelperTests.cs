@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Text;
 using BririRex.Helper;
 using BririRex.Localization;
@@ -54,7 +53,7 @@ namespace BririRex.Tests
             Assert.Equal(path, FileHelper.Write(path, "a longer first text"));
             Assert.Equal(path, FileHelper.Write(path, "héllo"));
 
-            Assert.Equal(Encoding.UTF8.GetBytes("héllo").Concat(new byte[] { 0 }), File.ReadAllBytes(path));
+            Assert.Equal(Encoding.UTF8.GetBytes("héllo"), File.ReadAllBytes(path));
         }
 
         [Fact]
