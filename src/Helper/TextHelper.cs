@@ -65,10 +65,8 @@ namespace BririRex.Helper
 
         public static string GenerateGuid()
         {
-            Guid id2 = Guid.NewGuid();
-
             // Default format: 36 characters, lowercase, hyphenated.
-            return (id2.ToString());
+            return Guid.NewGuid().ToString();
         }
     }
 }
