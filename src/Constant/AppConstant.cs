@@ -5,7 +5,7 @@ namespace BririRex.Constant
     public class AppConstant
     {
         /// <summary>
-        /// Must match the name passed to the CoreContext base constructor.
+        /// The connection string name that CoreContext opens.
         /// </summary>
         public const string CoreConnString = "CoreContext";
 

@@ -1,3 +1,4 @@
+using BririRex.Constant;
 using BririRex.Model.General;
 using System.Data.Entity;
 
@@ -6,10 +7,10 @@ namespace BririRex.Model
     public class CoreContext : DbContext
     {
         /// <summary>
-        /// The connection string name CoreContext is the same value as AppConstant.CoreConnString.
+        /// Opens the connection string named by AppConstant.CoreConnString, "CoreContext".
         /// </summary>
         public CoreContext()
-               : base("CoreContext")
+               : base(AppConstant.CoreConnString)
         {
             // With proxies off, entities load as plain objects, so no lazy loading of related data
             // happens.
