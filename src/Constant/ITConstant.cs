@@ -193,8 +193,8 @@ namespace BririRex.Constant
 
             /// <summary>
             /// Relative link for each menu code. The dashboard maps to an empty path. Parent menus
-            /// other than the dashboard and the report menu have no entry, so their links must come
-            /// from a sub-menu or a TryGetValue check.
+            /// other than the dashboard have no entry, so their links must come from a sub-menu or
+            /// a TryGetValue check.
             /// </summary>
             public static Dictionary<string, string> DcUrlMenu = new Dictionary<string, string>()
             {
@@ -409,9 +409,7 @@ namespace BririRex.Constant
 
             /// <summary>
             /// Sub-menus each role may open. A sub-menu only shows when its parent is also granted
-            /// in DcAccessMenu. Several roles hold AmsRequest or AmsRequestValid here without
-            /// AmsService in their menu grants, which leaves those items unreachable through the
-            /// menu.
+            /// in DcAccessMenu.
             /// </summary>
             public static Dictionary<string, List<string>> DcAccessSubMenu = new Dictionary<string, List<string>>
             {

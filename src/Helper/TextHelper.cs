@@ -26,7 +26,7 @@ namespace BririRex.Helper
 
             var buffer = new byte[4];
             // Rejection sampling keeps every index equally likely. For max 62: 4294967295 % 62 =
-            // 3, so limit is 4294967292 and the top three values are redrawn.
+            // 3, so limit is 4294967292 and the top four values are redrawn.
             uint limit = uint.MaxValue - (uint.MaxValue % (uint)max);
             uint value;
             do
